@@ -1,0 +1,7 @@
+namespace SQLitePCL.pretty
+{
+    public enum SQLiteType
+    {
+        Integer = 1
+    }
+}
