@@ -1,5 +1,5 @@
 using System;
-using SQLitePCLEx;
+using SQLitePCL;
 
 namespace SQLitePCL.pretty
 {
